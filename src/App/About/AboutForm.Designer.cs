@@ -8,7 +8,7 @@ namespace App.About {
         private Label infoLabel;
         private LinkLabel linkLabel;
         private PictureBox logoPictureBox;
-        private Label footerLabel = null;
+        private Label footerLabel;
 
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {
